@@ -7,7 +7,11 @@ namespace TestApp
         static void Main(string[] args)
         {
             BusinessLogicLayer.BookManager manager = new BusinessLogicLayer.BookManager();
-            List<BusinessLogicLayer.Book> books = manager.GetMyBooks();
+            List<MyService.Book> books = manager.GetMyBooks();
+            foreach (MyService.Book book in books)
+            {
+                System.Console.WriteLine(book.BookId + " " + book.BookName);
+            }
         }
     }
 }
