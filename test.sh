@@ -1,8 +1,8 @@
-dotnet build 001_TestApp/src/AngularJSAuthentication/AngularJSAuthentication/TestApp || exit 1
+dotnet build TestApp || exit 1
 > service.out
-sleep 60 | mono 003_MyService/src/MyService/bin/Debug/net48/MyService.exe > service.out 2>&1 &
+sleep 60 | mono MyService/bin/Debug/net48/MyService.exe > service.out 2>&1 &
 for i in $(seq 30); do grep -q running service.out && break; sleep 1; done
-got=$(mono 001_TestApp/src/AngularJSAuthentication/AngularJSAuthentication/TestApp/bin/Debug/net48/TestApp.exe 2>&1)
+got=$(mono TestApp/bin/Debug/net48/TestApp.exe 2>&1)
 kill $!
 want="1 Gold of Small Things
 2 The Guide
